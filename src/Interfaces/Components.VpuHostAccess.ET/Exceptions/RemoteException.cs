@@ -41,12 +41,10 @@ namespace torneTec.Veos.Components.VpuHostAccess.Exceptions
         /// the current exception is raised in a catch block that handles the
         /// inner exception.
         /// </param>
-#pragma warning disable CA1062 // Validate arguments of public methods
         public RemoteException(string message, Exception innerException)
             : base(message, innerException)
         {
         }
-#pragma warning restore CA1062 // Validate arguments of public methods
 
         private RemoteException(SerializationInfo info, StreamingContext context)
             : base(info, context)
